@@ -1,0 +1,11 @@
+using UnityEngine;
+
+GUIMenuBar bar = new GameObject().GetOrAddComponent<GUIMenuBar>();
+bar.Awake();
+bar.MessageGrid = new GameObject().GetOrAddComponent<TUIGrid>();
+foreach (string message in args)
+{
+	GUIMenuBar.ShowMessage(message);
+}
+bar.BTN_PurchaseCurrency();
+bar.BTN_PurchasePlunderPack();
