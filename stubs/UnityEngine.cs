@@ -32,7 +32,10 @@ public class UILabel : MonoBehaviour
 {
 	public string text
 	{
-		set { Console.WriteLine(value); }
+		set
+		{
+			Console.WriteLine(value);
+		}
 	}
 }
 
