@@ -2,7 +2,7 @@ using UnityEngine;
 
 GUIMenuBar bar = new GameObject().GetOrAddComponent<GUIMenuBar>();
 bar.Awake();
-bar.MessageGrid = new GameObject().GetOrAddComponent<TUIGrid>();
+bar.MessageGrid = new GameObject().GetOrAddComponent<UIGrid>();
 foreach (string message in args)
 {
 	GUIMenuBar.ShowMessage(message);

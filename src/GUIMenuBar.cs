@@ -14,7 +14,7 @@ public class GUIMenuBar : MonoBehaviour
 	public UILabel BackButtonLabel;
 	
 	public GameObject MessageBoxPrefab;
-	public TUIGrid MessageGrid;
+	public UIGrid MessageGrid;
 	public float MessageTime = 2.0f;
 	
 	public static void ShowMessage(string message)

@@ -39,7 +39,7 @@ public class UILabel : MonoBehaviour
 	}
 }
 
-public class TUIGrid : MonoBehaviour
+public class UIGrid : MonoBehaviour
 {
 	public void Reposition()
 	{
